@@ -21,16 +21,16 @@ namespace InterleaveStrings
         {
             string interleaved = null;
             //if string input1 > input2, interleaved add char a from a while short; else add all!
-            int interleavedMax1 = input1.Length > input2.Length ? input2.Length : input1.Length;
-            string max1 = input1.Length > input2.Length ? input1 : input1.Length < input2.Length ? input2 : null;
+            int shorterLength = input1.Length > input2.Length ? input2.Length : input1.Length;
+            string longer = input1.Length > input2.Length ? input1 : input1.Length < input2.Length ? input2 : null;
 
 
-            for (int i = 0; i < interleavedMax1; i++)
+            for (int i = 0; i < shorterLength; i++)
             {
                 interleaved += input1[i] + "" + input2[i];
 
             }
-            interleaved += !String.IsNullOrEmpty(max1) ? max1.Substring(interleavedMax1) : null;
+            interleaved += !String.IsNullOrEmpty(longer) ? longer.Substring(shorterLength) : null;
           
             Console.WriteLine(interleaved);
 
